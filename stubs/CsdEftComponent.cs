@@ -39,23 +39,18 @@ namespace CSDEFTLib.Stubs {
         private readonly System.Collections.Generic.Dictionary<int, object> m_Sinks = new System.Collections.Generic.Dictionary<int, object>();
         private int m_LastCookie;
         public void Advise(object pUnkSink, out int pdwCookie) {
-            lock (this.m_Sinks) {
-                this.m_LastCookie = (this.m_LastCookie + 1);
-                this.m_Sinks.Add(this.m_LastCookie, pUnkSink);
-                pdwCookie = this.m_LastCookie;
-            }
+            this.m_LastCookie = (this.m_LastCookie + 1);
+            this.m_Sinks.Add(this.m_LastCookie, pUnkSink);
+            pdwCookie = this.m_LastCookie;
         }
         public void Unadvise(int dwCookie) {
-            lock (this.m_Sinks) {
-                if ((this.m_Sinks.Remove(dwCookie) == false)) {
-                    throw new System.Runtime.InteropServices.COMException("No connection for this cookie.", CsdEftComponent.CONNECT_E_NOCONNECTION);
-                }
+            if ((this.m_Sinks.Remove(dwCookie) == false)) {
+                throw new System.Runtime.InteropServices.COMException("No connection for this cookie.", CsdEftComponent.CONNECT_E_NOCONNECTION);
             }
         }
         internal object[] Sinks() {
-            lock (this.m_Sinks) {
-                return System.Linq.Enumerable.ToArray(this.m_Sinks.Values);
-            }
+            // A copy, so that a handler may unsubscribe while the event is raised.
+            return System.Linq.Enumerable.ToArray(this.m_Sinks.Values);
         }
         public void GetConnectionInterface(out System.Guid pIID) {
             throw new System.NotImplementedException();
