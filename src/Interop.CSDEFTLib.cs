@@ -2460,8 +2460,8 @@ namespace CSDEFTLib {
         public void Dispose() {
             // Finalize is run here on the calling thread.
             this.Finalize();
-            // Suppressing finalization keeps the runtime from running Finalize a second time when
-            // the object is collected.
+            // Finalize above is a plain method, not a destructor: the runtime never runs it when
+            // the object is collected, so this call changes nothing.
             System.GC.SuppressFinalize(this);
         }
     }
