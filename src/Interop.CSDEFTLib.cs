@@ -33,7 +33,7 @@ namespace CSDEFTLib {
             // as an exception. m_ConnectionPoint then stays null, and the next add tries the
             // lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref cpKey, out source);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(source));
+            this.m_ConnectionPoint = source;
             // This replaces the list unconditionally. Init runs only while the connection point is
             // null, and the remove methods null the connection point only while nulling the list
             // too, so no listed helper is dropped here.
