@@ -99,7 +99,7 @@ namespace CSDEFTLib {
                             // null handler never matches a non-null delegate, so passing null
                             // changes nothing.
                             if (((helper.m_SettlementEventDelegate != null)
-                                        && (helper.m_SettlementEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SettlementEventDelegate.Equals(handler)))) {
                                 // The helper leaves the list before Unadvise is called. If
                                 // Unadvise throws, the helper is already gone and the connection
                                 // point stays as it is.
@@ -172,7 +172,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved6Delegate != null)
-                                        && (helper.m_CsdReserved6Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved6Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // This uses the count from before RemoveAt. Only when that count
@@ -230,7 +230,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved7Delegate != null)
-                                        && (helper.m_CsdReserved7Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved7Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -286,7 +286,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_DisplayEventDelegate != null)
-                                        && (helper.m_DisplayEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_DisplayEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // Example: a DisplayEvent helper and a StatusEvent helper are
@@ -345,7 +345,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_LicenseEventDelegate != null)
-                                        && (helper.m_LicenseEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_LicenseEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -401,7 +401,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CentralSettlementEventDelegate != null)
-                                        && (helper.m_CentralSettlementEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_CentralSettlementEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -457,7 +457,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SetFocusEventDelegate != null)
-                                        && (helper.m_SetFocusEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SetFocusEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -513,7 +513,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SetAutoLogonTimeEventDelegate != null)
-                                        && (helper.m_SetAutoLogonTimeEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SetAutoLogonTimeEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -567,7 +567,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CommsTestEventDelegate != null)
-                                        && (helper.m_CommsTestEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_CommsTestEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -623,7 +623,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_TestCommsEventDelegate != null)
-                                        && (helper.m_TestCommsEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_TestCommsEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -678,7 +678,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_GetPendingEventDelegate != null)
-                                        && (helper.m_GetPendingEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_GetPendingEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -733,7 +733,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SelfTestEventDelegate != null)
-                                        && (helper.m_SelfTestEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SelfTestEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -788,7 +788,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SettlementCutoverEventDelegate != null)
-                                        && (helper.m_SettlementCutoverEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SettlementCutoverEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -844,7 +844,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SettlementEnquiryEventDelegate != null)
-                                        && (helper.m_SettlementEnquiryEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SettlementEnquiryEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -900,7 +900,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_StatusEventDelegate != null)
-                                        && (helper.m_StatusEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_StatusEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -954,7 +954,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_GetLastTransactionEventDelegate != null)
-                                        && (helper.m_GetLastTransactionEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_GetLastTransactionEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1009,7 +1009,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_ChequeVerifyEventDelegate != null)
-                                        && (helper.m_ChequeVerifyEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_ChequeVerifyEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1064,7 +1064,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_ConfigMerchantEventDelegate != null)
-                                        && (helper.m_ConfigMerchantEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_ConfigMerchantEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1119,7 +1119,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_DisplayStatusEventDelegate != null)
-                                        && (helper.m_DisplayStatusEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_DisplayStatusEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1173,7 +1173,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_LogonEventDelegate != null)
-                                        && (helper.m_LogonEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_LogonEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1228,7 +1228,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_QueryCardEventDelegate != null)
-                                        && (helper.m_QueryCardEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_QueryCardEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1283,7 +1283,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_ReprintReceiptEventDelegate != null)
-                                        && (helper.m_ReprintReceiptEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_ReprintReceiptEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1339,7 +1339,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_TransactionEventDelegate != null)
-                                        && (helper.m_TransactionEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_TransactionEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1393,7 +1393,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CardSwipeEventDelegate != null)
-                                        && (helper.m_CardSwipeEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_CardSwipeEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1448,7 +1448,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_DisplaySettlementEventDelegate != null)
-                                        && (helper.m_DisplaySettlementEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_DisplaySettlementEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1503,7 +1503,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_InProgressDelegate != null)
-                                        && (helper.m_InProgressDelegate.Equals(handler) != false))) {
+                                        && (helper.m_InProgressDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1557,7 +1557,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved1Delegate != null)
-                                        && (helper.m_CsdReserved1Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved1Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1612,7 +1612,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved2Delegate != null)
-                                        && (helper.m_CsdReserved2Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved2Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1666,7 +1666,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved3Delegate != null)
-                                        && (helper.m_CsdReserved3Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved3Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1720,7 +1720,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_ControlPanelEventDelegate != null)
-                                        && (helper.m_ControlPanelEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_ControlPanelEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1774,7 +1774,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_GetLastReceiptEventDelegate != null)
-                                        && (helper.m_GetLastReceiptEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_GetLastReceiptEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1828,7 +1828,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_InvokeAppletEventDelegate != null)
-                                        && (helper.m_InvokeAppletEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_InvokeAppletEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1883,7 +1883,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_RequestCommsEventDelegate != null)
-                                        && (helper.m_RequestCommsEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_RequestCommsEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1938,7 +1938,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SettlementReconcileEventDelegate != null)
-                                        && (helper.m_SettlementReconcileEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SettlementReconcileEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -1992,7 +1992,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved4Delegate != null)
-                                        && (helper.m_CsdReserved4Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved4Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2047,7 +2047,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SoftwareDownloadEventDelegate != null)
-                                        && (helper.m_SoftwareDownloadEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SoftwareDownloadEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2101,7 +2101,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SoftwareActivateEventDelegate != null)
-                                        && (helper.m_SoftwareActivateEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SoftwareActivateEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2155,7 +2155,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_CsdReserved5Delegate != null)
-                                        && (helper.m_CsdReserved5Delegate.Equals(handler) != false))) {
+                                        && (helper.m_CsdReserved5Delegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2210,7 +2210,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_PrintReceiptEventDelegate != null)
-                                        && (helper.m_PrintReceiptEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_PrintReceiptEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2264,7 +2264,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_JournalViewerEventDelegate != null)
-                                        && (helper.m_JournalViewerEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_JournalViewerEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2318,7 +2318,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_SetupPinPadEventDelegate != null)
-                                        && (helper.m_SetupPinPadEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_SetupPinPadEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2373,7 +2373,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_KeyDownEventDelegate != null)
-                                        && (helper.m_KeyDownEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_KeyDownEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {
@@ -2428,7 +2428,7 @@ namespace CSDEFTLib {
                         do {
                             _DCsdEftEvents_SinkHelper helper = ((_DCsdEftEvents_SinkHelper)(this.m_aEventSinkHelpers[helperIndex]));
                             if (((helper.m_ShowDialogEventDelegate != null)
-                                        && (helper.m_ShowDialogEventDelegate.Equals(handler) != false))) {
+                                        && (helper.m_ShowDialogEventDelegate.Equals(handler)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(helperIndex);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((eventSinksCount > 1)) {

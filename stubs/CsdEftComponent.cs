@@ -44,7 +44,7 @@ namespace CSDEFTLib.Stubs {
             pdwCookie = this.m_LastCookie;
         }
         public void Unadvise(int dwCookie) {
-            if ((this.m_Sinks.Remove(dwCookie) == false)) {
+            if ((!this.m_Sinks.Remove(dwCookie))) {
                 throw new System.Runtime.InteropServices.COMException("No connection for this cookie.", CsdEftComponent.CONNECT_E_NOCONNECTION);
             }
         }
